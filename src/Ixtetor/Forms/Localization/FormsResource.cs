@@ -1,0 +1,3 @@
+namespace Ixtetor.Forms.Localization;
+
+public class FormsResource;
